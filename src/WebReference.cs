@@ -31,6 +31,43 @@ public partial class AuthorizationService : System.Web.Services.Protocols.SoapHt
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     public event GetFacultyKeyCompletedEventHandler GetFacultyKeyCompleted;
+    
+    /// <remarks/>
+    public AuthorizationService() {
+        this.Url = System.Configuration.ConfigurationManager.AppSettings["AuthorizationService"];
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vinculacion.microsoft.com/RequestSiteAuthorization", RequestNamespace="http://vinculacion.microsoft.com/", ResponseNamespace="http://vinculacion.microsoft.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    public bool RequestSiteAuthorization(string code, string institution_name, string address, string city, string state, int postal_code, string contact_name, string contact_email, string contact_phone) {
+        object[] results = this.Invoke("RequestSiteAuthorization", new object[] {
+                    code,
+                    institution_name,
+                    address,
+                    city,
+                    state,
+                    postal_code,
+                    contact_name,
+                    contact_email,
+                    contact_phone});
+        return ((bool)(results[0]));
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vinculacion.microsoft.com/AuthorizationState", RequestNamespace="http://vinculacion.microsoft.com/", ResponseNamespace="http://vinculacion.microsoft.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    public string AuthorizationState(string code) {
+        object[] results = this.Invoke("AuthorizationState", new object[] {
+                    code});
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vinculacion.microsoft.com/GetFacultyKey", RequestNamespace="http://vinculacion.microsoft.com/", ResponseNamespace="http://vinculacion.microsoft.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    public string GetFacultyKey(string code) {
+        object[] results = this.Invoke("GetFacultyKey", new object[] {
+                    code});
+        return ((string)(results[0]));
+    }
 }
 
 /// <remarks/>

@@ -20,7 +20,7 @@ namespace CallaDor.Benefits
             string source = this.Request.Path;
             // Single throws unless exactly one Content row matches the path, so each page path
             // needs one row.
-            Content result = entities.Contents.Single(m => m.source == source);
+            App_Data.Content result = entities.Contents.Single(m => m.source == source);
             // Stored content is inserted as raw HTML.
             main_content_area.InnerHtml = result.content1;
         }

@@ -45,7 +45,7 @@ namespace CallaDor.Administration.AdministratorAccounts
                     Lastname.Text = "";
                     Email.Text = "";
                 }
-                catch (System.Data.UpdateException)
+                catch (System.Data.Entity.Core.UpdateException)
                 {
                     ErrorMessage.Text = "El nombre de usuario ya existe. Utiliza uno diferente.";
                     Username.Focus();

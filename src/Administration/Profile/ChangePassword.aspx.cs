@@ -4,7 +4,7 @@ using System.Text;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using System.Data;
+using System.Data.Entity.Core;
 using System.Security.Cryptography;
 
 namespace CallaDor.Administration.Profile

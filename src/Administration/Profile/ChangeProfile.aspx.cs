@@ -3,7 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using System.Data;
+using System.Data.Entity.Core;
 
 namespace CallaDor.Administration.Profile
 {

@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq.Expressions;
 using System.Web.Security;
 using System.Web.UI.WebControls;
@@ -56,7 +56,7 @@ namespace CallaDor.Administration.Profile
                     FormsAuthentication.RedirectToLoginPage(); // there are more overloads available
                 }
             }
-            catch (System.Data.UpdateException)
+            catch (System.Data.Entity.Core.UpdateException)
             {
                 // The same message is shown for any UpdateException, not only a duplicate name.
                 Update_ErrorMessage.Text = "El nombre de usuario ya existe. Utiliza uno diferente.";
