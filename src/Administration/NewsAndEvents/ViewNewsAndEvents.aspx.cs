@@ -16,7 +16,7 @@ namespace CallaDor.Administration.NewsAndEvents
         {
             if (!this.User.Identity.IsAuthenticated)
             {
-                Response.Redirect("/Login.aspx");
+                Response.Redirect("/Administration/Login.aspx");
             }
             else if (Request.QueryString.Count == 0)
             {
