@@ -99,6 +99,12 @@ public class Browser
 
     public string Get(string path) => Read(http.GetAsync(path).Result);
 
+    public string LogIn(string user, string password)
+    {
+        Get("/Administration/Login.aspx");
+        return Post("LoginButton", new() { ["UserName"] = user, ["Password"] = password });
+    }
+
     /// <summary>Posts the current page's form with its button; fields and files are named by control ID.</summary>
     public string Post(string button, Dictionary<string, string> fields = null, (string id, string name, byte[] data)? file = null)
     {
