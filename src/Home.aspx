@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Home.aspx.cs" Inherits="CallaDor.Home" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Inicio</title></head>
+<head runat="server"><meta charset="utf-8" /><title>Inicio</title></head>
 <body>
 <form id="home_form" runat="server">
 <div>

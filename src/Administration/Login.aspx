@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Login.aspx.cs" Inherits="CallaDor.Administration.Login" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Administración</title></head>
+<head runat="server"><meta charset="utf-8" /><title>Administración</title></head>
 <body>
 <form id="form1" runat="server">
 <div>
