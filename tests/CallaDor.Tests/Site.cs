@@ -58,6 +58,7 @@ public class Site : IDisposable
     {
         process.Kill(true);
         process.WaitForExit();
+        Directory.Delete(Dir, true);
     }
 
     private static string FindRoot()
