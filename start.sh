@@ -31,19 +31,11 @@ http {
     listen 127.0.0.1:$PORT;
     root $SITE;
     location = / { return 302 /Home.aspx; }
-    location / {
-      include /etc/nginx/fastcgi_params;
-      fastcgi_param PATH_INFO "";
-      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
-      fastcgi_pass 127.0.0.1:$((PORT + 1));
-    }
-    location /vinculacion/ {
-      root $RUN/vinculacion-root;
-      include /etc/nginx/fastcgi_params;
-      fastcgi_param PATH_INFO "";
-      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
-      fastcgi_pass 127.0.0.1:$((PORT + 2));
-    }
+    include /etc/nginx/fastcgi_params;
+    fastcgi_param PATH_INFO "";
+    fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+    location / { fastcgi_pass 127.0.0.1:$((PORT + 1)); }
+    location /vinculacion/ { fastcgi_pass 127.0.0.1:$((PORT + 2)); }
   }
 }
 CONF
@@ -52,7 +44,6 @@ trap 'kill $(jobs -p) 2>/dev/null; wait' EXIT
 trap 'exit 0' INT TERM
 fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:$((PORT + 1)) &
 if [ -n "$SERVICE" ]; then
-  mkdir -p "$RUN/vinculacion-root" && ln -sfn "$SERVICE" "$RUN/vinculacion-root/vinculacion"
   fastcgi-mono-server4 /applications=/vinculacion:"$SERVICE" /socket=tcp:127.0.0.1:$((PORT + 2)) &
 fi
 nginx -c "$RUN/nginx.conf" &
