@@ -204,15 +204,13 @@ public class AdministrationTests(ServedSite site)
     [Fact]
     public void ViewNewsGoesToPageOneAndPagesNewestFirst()
     {
-        site.Sql("DELETE FROM Institution_News_Event;");
-        for (int day = 1; day <= 6; day++)
-            site.Sql($"INSERT INTO Institution_News_Event (publication_date, title, note) VALUES ('2026-04-0{day} 10:00:00', 'Nota {day}', 'texto');");
+        site.ResetNews(6);
         var browser = Admin();
         string first = browser.Get("/Administration/NewsAndEvents/ViewNewsAndEvents.aspx");
         Assert.Equal("/Administration/NewsAndEvents/ViewNewsAndEvents.aspx?page=1", browser.Path);
-        Assert.True(first.IndexOf("Nota 6") < first.IndexOf("Nota 2"));
-        Assert.DoesNotContain("Nota 1", first);
-        Assert.Contains("Nota 1", browser.Get("/Administration/NewsAndEvents/ViewNewsAndEvents.aspx?page=2"));
+        Assert.True(first.IndexOf("Aviso 6") < first.IndexOf("Aviso 2"));
+        Assert.DoesNotContain("Aviso 1", first);
+        Assert.Contains("Aviso 1", browser.Get("/Administration/NewsAndEvents/ViewNewsAndEvents.aspx?page=2"));
     }
 
     [Fact]

@@ -90,9 +90,7 @@ public class PublicPagesTests(ServedSite site)
     [Fact]
     public void AllNewsStoresTheServiceNewsOnceAndListsTheFiveNewestOfEach()
     {
-        site.Sql("DELETE FROM Microsoft_News_Event; DELETE FROM Institution_News_Event; UPDATE News_Event_Configuration SET receive_institutional = 1;");
-        for (int day = 1; day <= 6; day++)
-            site.Sql($"INSERT INTO Institution_News_Event (publication_date, title, note) VALUES ('2026-03-0{day} 10:00:00', 'Aviso {day}', 'texto');");
+        site.ResetNews(6);
         var browser = site.Browser();
         string html = browser.Get("/NewsAndEvents/AllNewsAndEvents.aspx");
         Assert.Contains("Resultados de Imagine Cup", html);
@@ -108,9 +106,7 @@ public class PublicPagesTests(ServedSite site)
     [InlineData("/NewsAndEvents/Institution.aspx", "Aviso 7", "Aviso 1")]
     public void NewsListGoesToPageOneAndPagesNewestFirst(string path, string newest, string oldest)
     {
-        site.Sql("DELETE FROM Microsoft_News_Event; DELETE FROM Institution_News_Event; UPDATE News_Event_Configuration SET receive_institutional = 1;");
-        for (int day = 1; day <= 7; day++)
-            site.Sql($"INSERT INTO Institution_News_Event (publication_date, title, note) VALUES ('2026-03-0{day} 10:00:00', 'Aviso {day}', 'texto');");
+        site.ResetNews(7);
         var browser = site.Browser();
         string first = browser.Get(path);
         Assert.Equal(path + "?page=1", browser.Path);

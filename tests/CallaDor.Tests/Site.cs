@@ -54,6 +54,16 @@ public class Site : IDisposable
         return output.Trim();
     }
 
+    /// <summary>Empties both news tables, turns institutional news back on and stores the
+    /// institution items "Aviso 1" (the oldest) to "Aviso {count}".</summary>
+    public void ResetNews(int count)
+    {
+        string sql = "DELETE FROM Microsoft_News_Event; DELETE FROM Institution_News_Event; UPDATE News_Event_Configuration SET receive_institutional = 1;";
+        for (int day = 1; day <= count; day++)
+            sql += $"INSERT INTO Institution_News_Event (publication_date, title, note) VALUES ('2026-03-0{day} 10:00:00', 'Aviso {day}', 'texto');";
+        Sql(sql);
+    }
+
     public void Dispose()
     {
         process.Kill(true);
