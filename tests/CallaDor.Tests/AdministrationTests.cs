@@ -127,6 +127,8 @@ public class AdministrationTests(ServedSite site)
             Assert.Equal("segundo.png", site.Sql("SELECT group_concat(filename) FROM Logo_Filename;"));
             Assert.False(File.Exists(Path.Combine(images, "primero.png")));
             Assert.True(File.Exists(Path.Combine(images, "segundo.png")));
+            Upload(browser, "/Administration/Configuration/Logo.aspx", "upload_button", "upload_logo", "segundo.png", [7, 8, 9]);
+            Assert.Equal([7, 8, 9], File.ReadAllBytes(Path.Combine(images, "segundo.png")));
             Assert.Contains("Content/Images/segundo.png", browser.Get("/Administration/Configuration/Logo.aspx"));
             Assert.Contains("Content/Images/segundo.png", browser.Get("/Benefits/MsdnAA.aspx"));
             Assert.Contains("No se aceptan archivos con la extensión .txt", Upload(browser, "/Administration/Configuration/Logo.aspx", "upload_button", "upload_logo", "logo.txt", [1]));

@@ -31,7 +31,7 @@ namespace CallaDor.Administration.Configuration
                 try
                 {
                     // Obtiene la extension del archivo
-                    String FileExtension = Path.GetExtension(upload_logo.FileName);
+                    String FileExtension = Path.GetExtension(upload_logo.FileName).ToLower();
                     // Si el archivo coincide con las extensiones mencionadas       
                     if (FileExtension == ".gif" || FileExtension == ".jpg" 
                         || FileExtension == ".jpeg" || FileExtension == ".png")
@@ -50,8 +50,9 @@ namespace CallaDor.Administration.Configuration
                         if (entities.Logo_Filename.Count() > 0)
                         {
                             logo = entities.Logo_Filename.First();
-                            // Elimina la imagen anterior del servidor
-                            File.Delete(Server.MapPath("~/Content/Images/") + logo.filename);
+                            // Elimina la imagen anterior del servidor, si no es la que se acaba de guardar
+                            if (!String.Equals(logo.filename, filename, StringComparison.OrdinalIgnoreCase))
+                                File.Delete(Server.MapPath("~/Content/Images/") + logo.filename);
                             // Actualiza el registro en la base de datos
                             logo.filename = filename;
                         }
