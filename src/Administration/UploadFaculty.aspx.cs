@@ -44,11 +44,13 @@ namespace CallaDor.Administration
 
                 // Obtiene la extension del archivo
                 String FileExtension = Path.GetExtension(txtFilePath.FileName).ToString().ToLower();
+                // Nombre propio de esta carga, para que dos cargas a la vez no compartan el archivo
+                String uploadedFile = "~/Content/Faculty" + Guid.NewGuid().ToString("N") + FileExtension;
                 // Valida que la extension del archivo sea xls
                 if (FileExtension == ".xls" || FileExtension == ".xlsx")
                 {
                     // Guarda el archivo en el servidor
-                    txtFilePath.SaveAs(Server.MapPath("~/Content/Faculty" + FileExtension));
+                    txtFilePath.SaveAs(Server.MapPath(uploadedFile));
                 }
                 else
                 {
@@ -61,7 +63,7 @@ namespace CallaDor.Administration
                     return;
                 }
                 // Extrae la direccion del archivo en el servidor
-                String pathToExcelFile = Server.MapPath("~/Content/Faculty" + FileExtension);
+                String pathToExcelFile = Server.MapPath(uploadedFile);
 
                 // Si el arhivo es xls
                 if (FileExtension.Trim() == ".xls")
