@@ -30,7 +30,7 @@ namespace CallaDor.Administration {
             App_Data.Administrator admin;
             try {
                 admin = (from m in database.Administrators
-                         where m.username.ToLower() == username
+                         where m.username.ToLower() == username.ToLower()
                          select m).Single();
             } catch (InvalidOperationException exception) {
                 return false;

@@ -1,5 +1,5 @@
 -- CallaDor database (SQLite). start.sh makes App_Data/CallaDor.db from this file when it is missing.
-CREATE TABLE Administrators (id INTEGER PRIMARY KEY AUTOINCREMENT, username nvarchar(50) NOT NULL UNIQUE, password nvarchar(50) NOT NULL, name nvarchar(50), lastname nvarchar(50), email nvarchar(100));
+CREATE TABLE Administrators (id INTEGER PRIMARY KEY AUTOINCREMENT, username nvarchar(50) COLLATE NOCASE NOT NULL UNIQUE, password nvarchar(50) NOT NULL, name nvarchar(50), lastname nvarchar(50), email nvarchar(100));
 CREATE TABLE Contents (id INTEGER PRIMARY KEY AUTOINCREMENT, source nvarchar(200) NOT NULL, content nvarchar NOT NULL);
 CREATE TABLE DreamSpark_Key (id INTEGER PRIMARY KEY AUTOINCREMENT, key nvarchar(100) NOT NULL, redeem_date datetime NOT NULL);
 CREATE TABLE Faculty_Key (id INTEGER PRIMARY KEY AUTOINCREMENT, key nvarchar(100) NOT NULL, redeem_date datetime NOT NULL);

@@ -218,7 +218,8 @@ public class AdministrationTests(ServedSite site)
     [Fact]
     public void ChangePasswordReplacesThePassword()
     {
-        var browser = NewAdmin("marco");
+        var browser = NewAdmin("Marco");
+        browser.LogIn("marco", "Clave123");
         browser.Get("/Administration/Profile/ChangePassword.aspx");
         Assert.Contains("La contraseña no se escribió correctamente.", browser.Post("ChangePassword_Button", new() { ["NewPassword"] = "x1", ["Retype_NewPassword"] = "x2" }));
         Assert.Contains("Su contraseña ha sido actualizada exitosamente.", browser.Post("ChangePassword_Button", new() { ["NewPassword"] = "Nueva456", ["Retype_NewPassword"] = "Nueva456" }));
