@@ -24,11 +24,11 @@ namespace CallaDor.Administration.AdministratorAccounts
                 admin.username = Username.Text;
 
                 // MD5 hash Password
-                System.Security.Cryptography.MD5CryptoServiceProvider x = new System.Security.
+                System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.
                         Cryptography.MD5CryptoServiceProvider();
-                byte[] bs = System.Text.Encoding.UTF8.GetBytes(Password.Text);
-                bs = x.ComputeHash(bs);
-                string password = new System.Text.ASCIIEncoding().GetString(bs);
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(Password.Text);
+                bytes = md5.ComputeHash(bytes);
+                string password = new System.Text.ASCIIEncoding().GetString(bytes);
                 admin.password = password;
                 admin.name = Name.Text;
                 admin.lastname = Lastname.Text;

@@ -32,12 +32,12 @@ namespace CallaDor.Administration.Profile
                 Administrator row = entities.Administrators.Single(m => m.username == this.User.Identity.Name);
 
 
-                MD5CryptoServiceProvider x = new MD5CryptoServiceProvider();
-                System.Text.UTF8Encoding ue = new System.Text.UTF8Encoding();
-                byte[] bytes = x.ComputeHash(ue.GetBytes(NewPassword.Text));
+                MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
+                System.Text.UTF8Encoding utf8 = new System.Text.UTF8Encoding();
+                byte[] bytes = md5.ComputeHash(utf8.GetBytes(NewPassword.Text));
 
-                System.Text.ASCIIEncoding ae = new System.Text.ASCIIEncoding();
-                row.password = ae.GetString(bytes);
+                System.Text.ASCIIEncoding ascii = new System.Text.ASCIIEncoding();
+                row.password = ascii.GetString(bytes);
 
                 try
                 {
