@@ -25,8 +25,8 @@ namespace CallaDor.NewsAndEvents
             // gives it.
             if (entities.Logo_Filename.Count() > 0)
             {
-                Logo_Filename seloUniversidad = entities.Logo_Filename.First();
-                institution.ImageUrl = "~/Content/Images/" + seloUniversidad.filename;
+                Logo_Filename logo = entities.Logo_Filename.First();
+                institution.ImageUrl = "~/Content/Images/" + logo.filename;
             }
 
             // Download latest Microsoft News and Events
@@ -48,12 +48,12 @@ namespace CallaDor.NewsAndEvents
             }
             // First() throws if the configuration table is empty, so that row must exist before
             // this page loads.
-            Boolean data = entities.News_Event_Configuration.First().receive_institutional;
+            Boolean receiveInstitutional = entities.News_Event_Configuration.First().receive_institutional;
             try
             {
                 // Only a WebException is caught; any other failure from the service or the
                 // database propagates out of Page_Load.
-                News_Event[] newsEventsBlock = webService.GetLatestNewsAndEvents(initialDate, data);
+                News_Event[] newsEventsBlock = webService.GetLatestNewsAndEvents(initialDate, receiveInstitutional);
                 foreach (var newsEvent in newsEventsBlock)
                 {
                     Microsoft_News_Event microsoftNewsEvent = new Microsoft_News_Event();

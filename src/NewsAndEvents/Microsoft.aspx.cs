@@ -45,10 +45,10 @@ namespace CallaDor.NewsAndEvents
                     initialDate = DateTime.Now.AddYears(-100);
                 }
                 // First() throws if the configuration table has no row.
-                Boolean data = entities.News_Event_Configuration.First().receive_institutional;
+                Boolean receiveInstitutional = entities.News_Event_Configuration.First().receive_institutional;
                 try
                 {
-                    News_Event[] newsEventsBlock = webService.GetLatestNewsAndEvents(initialDate, data);
+                    News_Event[] newsEventsBlock = webService.GetLatestNewsAndEvents(initialDate, receiveInstitutional);
                     foreach (var newsEvent in newsEventsBlock)
                     {
                         Microsoft_News_Event microsoftNewsEvent = new Microsoft_News_Event();
