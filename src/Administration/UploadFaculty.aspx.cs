@@ -38,12 +38,12 @@ namespace CallaDor.Administration
                 // Donde se almacena la informacion del resultado
                 DataSet ds = new DataSet();
                 // Para buscar en la base de datos
-                String filePath = null;
+                String query = null;
                 // Para obtener la conexion
-                String cmdText = "";
+                String connectionString = "";
 
                 // Obtiene la extension del archivo
-                String FileExtension = Path.GetExtension(txtFilePath.FileName).ToString().ToLower();
+                String FileExtension = Path.GetExtension(txtFilePath.FileName).ToLower();
                 // Nombre propio de esta carga, para que dos cargas a la vez no compartan el archivo
                 String uploadedFile = "~/Content/Faculty" + Guid.NewGuid().ToString("N") + FileExtension;
                 // Valida que la extension del archivo sea xls
@@ -69,30 +69,30 @@ namespace CallaDor.Administration
                 if (FileExtension.Trim() == ".xls")
                 {
                     // Obtiene la cadena para establecer la conexionn
-                    cmdText = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + pathToExcelFile
+                    connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + pathToExcelFile
                         + ";Extended Properties=\"Excel 8.0;HDR=Yes;IMEX=2\"";
                 }
                 // Si el archivo es xlsx
                 else if (FileExtension.Trim() == ".xlsx")
                 {
                     // Obtiene la cadena para establecer la conexionn
-                    cmdText = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pathToExcelFile
+                    connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pathToExcelFile
                         + ";Extended Properties=\"Excel 12.0;HDR=Yes;IMEX=2\"";
                 }
 
                 // Conexion a la base de datos con el query correspondiente
-                filePath = "SELECT [Docentes] FROM [Sheet1$]";
+                query = "SELECT [Docentes] FROM [Sheet1$]";
                 // Captura excepciones
                 try
                 {
                     // Crea un objeto para la conexion
-                    oledbConn = new OleDbConnection(cmdText);
+                    oledbConn = new OleDbConnection(connectionString);
                     // Verifica que la conexion no este abierta
                     if (oledbConn.State == ConnectionState.Closed)
                         // Abre conexion
                         oledbConn.Open();
                     // Envia el query en la conexion correspondiente
-                    oledbCmd = new OleDbCommand(filePath, oledbConn);
+                    oledbCmd = new OleDbCommand(query, oledbConn);
                     // Obtiene la informacion del resultado del query
                     oleda = new OleDbDataAdapter(oledbCmd);
                     // Ejecuta el query
