@@ -32,7 +32,7 @@ namespace CallaDor.Administration {
                 admin = (from m in database.Administrators
                          where m.username.ToLower() == username.ToLower()
                          select m).Single();
-            } catch (InvalidOperationException exception) {
+            } catch (InvalidOperationException) {
                 return false;
             }
 
