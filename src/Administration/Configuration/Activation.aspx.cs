@@ -67,7 +67,7 @@ namespace CallaDor.Administration.Configuration
             else
             {
                 // Existe un error
-                String currentState = vinculacion.AuthorizationState(institutionCode.code);
+                vinculacion.AuthorizationState(institutionCode.code);
                 // Muestra mensaje en la pagina
                 error_label.Text = "Error en el envío de la aplicación. Intente nuevamente.";
             }
