@@ -33,14 +33,14 @@ namespace CallaDor.Students
                     Response.Redirect(String.Format("DreamSparkLicense.aspx?license={0}", student.DreamSpark_Key.key));
                 }
 
-                WebServiceVinculacion webserver = new WebServiceVinculacion();
+                WebServiceVinculacion webService = new WebServiceVinculacion();
 
                 App_Data.Institution_Code our_institution = database.Institution_Code.First();
                 if (our_institution.authorization_state != true)
                 {
                     try
                     {
-                        if (webserver.AuthorizationState(our_institution.code) == "Autorizada")
+                        if (webService.AuthorizationState(our_institution.code) == "Autorizada")
                         {
                             our_institution.authorization_state = true;
                             database.SaveChanges();
@@ -56,7 +56,7 @@ namespace CallaDor.Students
                     String ds_key;
                     try
                     {
-                        ds_key = webserver.GetDreamSparkKey(our_institution.code);
+                        ds_key = webService.GetDreamSparkKey(our_institution.code);
                     }
                     catch (System.Net.WebException)
                     {
